@@ -27,6 +27,7 @@ public class GameTests
 		ScorePoint.scoreMax = 0;
 		Assert.Contains ("Score : 1\n Score max: 1\n", Program.Play (8.6f, 1));
 		Assert.Contains ("Score : 0\n Score max: 2\n", Program.Play (3));
+		Assert.Equal (0, ScorePoint.pointsSansJouer);
 	}
 
 	[Fact]

@@ -20,6 +20,7 @@ public class ScorePoint : MonoBehaviour
         }
         if (pointsSansJouer > 1)
         {
+            pointsSansJouer = 0;
             SceneManager.LoadScene("FlappyPigeon");
         }
 
