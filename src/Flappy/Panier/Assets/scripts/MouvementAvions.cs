@@ -26,8 +26,7 @@ public class MouvementAvions : MonoBehaviour
 	// Update is called once per frame
 	void Update ()
 	{
-		Vector3 a = transform.position;
-		if (a.x <= -20f && !avionPasse) {
+		if (transform.position.x <= -20f && !avionPasse) {
 			ScorePoint.score++;
 			avionPasse = true;
 			ScorePoint.pointsSansJouer++;
