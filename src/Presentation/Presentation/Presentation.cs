@@ -5,14 +5,14 @@ public class Presentation : MonoBehaviour
 {
 
     public Font font;
-    private GUIStyle myFont;
+    private GUIStyle style;
 
     // Use this for initialization
     void Start ()
     {
-        myFont = new GUIStyle();
-        myFont.fontSize = 60;
-        myFont.font = font;
+        style = new GUIStyle();
+        style.fontSize = 60;
+        style.font = font;
     }
 	
 	// Update is called once per frame
@@ -28,11 +28,11 @@ public class Presentation : MonoBehaviour
     void OnGUI()
     {
         GUI.color = Color.black;
-        GUILayout.Label(" Flappy Pigeon", myFont);
-        GUILayout.Label(string.Empty, myFont);
-        GUILayout.Label(" Toucher l'écran pour lancer la partie !", myFont);
-        GUILayout.Label(string.Empty, myFont);
-        GUILayout.Label(" Crée par Jean Martin. Version 1.01", myFont);
+        GUILayout.Label(" Flappy Pigeon", style);
+        GUILayout.Label(string.Empty, style);
+        GUILayout.Label(" Toucher l'écran pour lancer la partie !", style);
+        GUILayout.Label(string.Empty, style);
+        GUILayout.Label(" Crée par Jean Martin. Version 1.01", style);
     }
 
 

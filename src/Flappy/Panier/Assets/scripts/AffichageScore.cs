@@ -2,13 +2,13 @@ using UnityEngine;
 
 public class AffichageScore : MonoBehaviour {
     public Font font;
-    private GUIStyle myFont;
+    private GUIStyle style;
 
     private void Start () {
         ScorePoint.score = 0;
-        myFont = new GUIStyle();
-        myFont.fontSize = 60;
-        myFont.font = font;
+        style = new GUIStyle();
+        style.fontSize = 60;
+        style.font = font;
 
     }
 
@@ -16,8 +16,8 @@ public class AffichageScore : MonoBehaviour {
     }
     void OnGUI() {
         GUI.color = Color.black;
-        GUILayout.Label(" Flappy Pigeon Score : " + ScorePoint.score, myFont);
-        GUILayout.Label(" Score max: " + ScorePoint.scoreMax, myFont);
+        GUILayout.Label(" Flappy Pigeon Score : " + ScorePoint.score, style);
+        GUILayout.Label(" Score max: " + ScorePoint.scoreMax, style);
     }
 
 }
